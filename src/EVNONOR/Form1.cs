@@ -3273,7 +3273,7 @@ namespace EVNONOR
             if (game[0].select > 15)
             {
                 Features f = new Features();
-                f.Code = XString.PureNumber(code);
+                f.Code = Common.PureNumber(code);
 
                 if (f.Left >= (game[0].select / 3))
                 {
@@ -3386,7 +3386,7 @@ namespace EVNONOR
                 // "7+1复式号码" would parse as 71.
                 codeString = codeString.Replace("+1", "");
                 codeString = codeString.Replace("+2", "");
-                codeString = XString.PureNumber(codeString);
+                codeString = Common.PureNumber(codeString);
                 codeStyle = int.Parse(codeString);
                 codeStyleMatrix = codeStyle;
             }
@@ -3395,7 +3395,7 @@ namespace EVNONOR
                 string codeStringRand = cbCodeStyleRand.Items[cbCodeStyleRand.SelectedIndex].ToString();
                 codeStringRand = codeStringRand.Replace("+1", "");
                 codeStringRand = codeStringRand.Replace("+2", "");
-                codeStringRand = XString.PureNumber(codeStringRand);
+                codeStringRand = Common.PureNumber(codeStringRand);
                 codeStyle = int.Parse(codeStringRand);
                 codeStyleMatrix = codeStyle;
             }
@@ -3419,7 +3419,7 @@ namespace EVNONOR
             int counterRand = 0;
             if (rdRand.Checked)
             {
-                counterRand = int.Parse(XString.PureNumber(cbCodeNumberRand.Items[cbCodeNumberRand.SelectedIndex].ToString()));
+                counterRand = int.Parse(Common.PureNumber(cbCodeNumberRand.Items[cbCodeNumberRand.SelectedIndex].ToString()));
             }
 
             #endregion
@@ -3685,12 +3685,12 @@ namespace EVNONOR
                 string[] parts = code.Split('+');
                 // Rows whose red part has a different digit count, such as compound tickets, are
                 // counted in otherCount and left untouched.
-                if (XString.PureNumber(parts[0]).Length != (game[0].result * 2))
+                if (Common.PureNumber(parts[0]).Length != (game[0].result * 2))
                 {
                     otherCount++;
                     continue;
                 }
-                a.Code = XString.PureNumber(parts[0]);
+                a.Code = Common.PureNumber(parts[0]);
                 if (filter_Sun != "" && !filter_Sun.Contains("(" + a.Sum + ")"))
                 {
                     // Rejected rows are blanked, not removed, so i keeps addressing the same rows
@@ -4424,7 +4424,7 @@ namespace EVNONOR
                         // skipped.
                         string[] arr = s.Split('/');
                         if (arr.Length < 2) continue;
-                        string digits = XString.PureNumber(arr[1]);
+                        string digits = Common.PureNumber(arr[1]);
                         // The red part needs result*2 digits because every number has two digits.
                         // Example: result 6 needs 12 digits.
                         if (digits.Length < this.game[0].result * 2) continue;
@@ -4489,7 +4489,7 @@ namespace EVNONOR
                 {
                     string s = (string)openCodes[m];
                     string[] arr = s.Split('/');
-                    a.Code = XString.PureNumber(arr[1]).Substring(0, this.game[0].result * 2);
+                    a.Code = Common.PureNumber(arr[1]).Substring(0, this.game[0].result * 2);
 
                     ListViewItem vi = vwOpens.Items.Add(arr[0]);
                     vi.SubItems.Add(arr[1]);
