@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,6 +22,39 @@ namespace EVNONOR.Tests
 
         /// <summary>A proxy address where nothing listens: the draws download fails at once.</summary>
         public static readonly IWebProxy NoServer = new WebProxy("http://127.0.0.1:1/");
+
+        /// <summary>The repository's stubs/ folder; the Windows folder setting points there.</summary>
+        public static readonly string Stubs = FindStubs();
+
+        private static Lazy<IWebProxy> drawsServer = new Lazy<IWebProxy>(StartDrawsServer);
+
+        /// <summary>The draws server stand-in, started once for the test run, as a proxy.</summary>
+        public static IWebProxy DrawsServer
+        {
+            get { return drawsServer.Value; }
+        }
+
+        private static string FindStubs()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "EVNONOR.sln")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            string stubs = Path.Combine(dir, "stubs");
+            Environment.SetEnvironmentVariable("windir", stubs);
+            return stubs;
+        }
+
+        private static IWebProxy StartDrawsServer()
+        {
+            ProcessStartInfo info = new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs, "draws_server.py") + "\" 0");
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            Process server = Process.Start(info);
+            AppDomain.CurrentDomain.ProcessExit += delegate { server.Kill(); };
+            return new WebProxy("http://127.0.0.1:" + server.StandardOutput.ReadLine().Trim() + "/");
+        }
 
         public static T Get<T>(object owner, string name)
         {
@@ -43,10 +78,23 @@ namespace EVNONOR.Tests
         public static Form1 Open(IWebProxy draws = null)
         {
             WebRequest.DefaultWebProxy = draws ?? NoServer;
+            Environment.SetEnvironmentVariable("windir", Stubs);
             Form1 form = new Form1();
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>Pumps the message loop until done holds, for at most the given seconds.</summary>
+        public static void WaitFor(Func<bool> done, int seconds)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done() && watch.Elapsed.TotalSeconds < seconds)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.True(done(), "timed out");
         }
 
         public static void Close(Form1 form)
