@@ -20,8 +20,7 @@ namespace EVNONOR.Tests
         [Fact]
         public void TabShowsMachineCodeAndSerialAndRefusesWrongCodes()
         {
-            Form1 form = UI.Open();
-            try
+            UI.With(form =>
             {
                 EnterTab(form);
                 Assert.Matches("^[0-9a-f]{32}$", UI.Get<TextBox>(form, "txtMachine").Text);
@@ -39,11 +38,7 @@ namespace EVNONOR.Tests
                 Assert.Equal("", password.Text);
                 Assert.True(certify.Enabled);
                 Assert.False(File.Exists(Path.Combine(Application.StartupPath, "lorvitra1177.sn")));
-            }
-            finally
-            {
-                UI.Close(form);
-            }
+            });
         }
 
         [Fact]
@@ -51,26 +46,25 @@ namespace EVNONOR.Tests
         {
             string sn = Path.Combine(Application.StartupPath, "lorvitra1177.sn");
             File.WriteAllText(sn, new string('a', 32));
-            Form1 form = null;
             try
             {
-                form = UI.Open();
-                Assert.Matches("^[0-9a-f]{32}$", UI.Get<TextBox>(form, "txtMachine").Text);
-                Assert.Equal("", UI.Get<TextBox>(form, "txtPassword").Text);
-                Assert.True(UI.Get<Button>(form, "btCertify").Enabled);
+                UI.With(form =>
+                {
+                    Assert.Matches("^[0-9a-f]{32}$", UI.Get<TextBox>(form, "txtMachine").Text);
+                    Assert.Equal("", UI.Get<TextBox>(form, "txtPassword").Text);
+                    Assert.True(UI.Get<Button>(form, "btCertify").Enabled);
+                });
             }
             finally
             {
                 File.Delete(sn);
-                if (form != null) UI.Close(form);
             }
         }
 
         [Fact]
         public void TimerTick100FillsTheCodes()
         {
-            Form1 form = UI.Open();
-            try
+            UI.With(form =>
             {
                 Assert.Equal("", UI.Get<TextBox>(form, "txtMachine").Text);
                 UI.Set(form, "TimerLoop", 99);
@@ -78,11 +72,7 @@ namespace EVNONOR.Tests
                 Application.DoEvents();
                 Assert.Matches("^[0-9a-f]{32}$", UI.Get<TextBox>(form, "txtMachine").Text);
                 Assert.StartsWith("lorvitra-", UI.Get<TextBox>(form, "txtSerial").Text);
-            }
-            finally
-            {
-                UI.Close(form);
-            }
+            });
         }
     }
 }

@@ -22,8 +22,7 @@ namespace EVNONOR.Tests
         [Fact]
         public void LatestFiftyDrawsNewestFirstAndStatisticsFitTheSumLimits()
         {
-            Form1 form = UI.Open(UI.DrawsServer);
-            try
+            UI.With(form =>
             {
                 ListView opens = UI.Get<ListView>(form, "vwOpens");
                 UI.WaitFor(() => opens.Items.Count > 0, 10);
@@ -50,18 +49,13 @@ namespace EVNONOR.Tests
                 NumericUpDown[,] limits = UI.Get<NumericUpDown[,]>(form, "nuBox");
                 Assert.Equal(draws.Min(d => Numbers(d).Sum()) - 1, (int)limits[0, 0].Minimum);
                 Assert.Equal(draws.Max(d => Numbers(d).Sum()) + 1, (int)limits[0, 1].Maximum);
-            }
-            finally
-            {
-                UI.Close(form);
-            }
+            }, UI.DrawsServer);
         }
 
         [Fact]
         public void WithNoServerTheListStaysEmptyAndALaterEntryTriesAgain()
         {
-            Form1 form = UI.Open();
-            try
+            UI.With(form =>
             {
                 ListView opens = UI.Get<ListView>(form, "vwOpens");
                 UI.WaitFor(() => UI.Get<int>(form, "TimerLoop") >= 1, 5);
@@ -73,11 +67,7 @@ namespace EVNONOR.Tests
                 opens.Focus();
                 UI.WaitFor(() => opens.Items.Count > 0, 10);
                 Assert.Equal(50, opens.Items.Count);
-            }
-            finally
-            {
-                UI.Close(form);
-            }
+            });
         }
     }
 }

@@ -9,8 +9,7 @@ namespace EVNONOR.Tests
         [Fact]
         public void MainWindowLoadsWithBallsListsAndFilterPages()
         {
-            Form1 form = UI.Open();
-            try
+            UI.With(form =>
             {
                 Assert.True(UI.Get<bool>(form, "bContructed"));
                 foreach (Form f in Application.OpenForms)
@@ -36,11 +35,7 @@ namespace EVNONOR.Tests
                     Assert.Contains(pages.TabPages[i].Controls.Cast<Control>(), c => c is Button && c.Text == "删除");
                 }
                 Assert.Equal(13, pages.SelectedIndex);
-            }
-            finally
-            {
-                UI.Close(form);
-            }
+            });
         }
     }
 }

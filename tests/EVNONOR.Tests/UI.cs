@@ -56,14 +56,24 @@ namespace EVNONOR.Tests
             return new WebProxy("http://127.0.0.1:" + server.StandardOutput.ReadLine().Trim() + "/");
         }
 
+        private static FieldInfo Field(object owner, string name)
+        {
+            Type type = owner.GetType();
+            while (type.GetField(name, Any) == null)
+            {
+                type = type.BaseType;
+            }
+            return type.GetField(name, Any);
+        }
+
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+            return (T)Field(owner, name).GetValue(owner);
         }
 
         public static void Set(object owner, string name, object value)
         {
-            owner.GetType().GetField(name, Any).SetValue(owner, value);
+            Field(owner, name).SetValue(owner, value);
         }
 
         public static object Call(object owner, string name, params object[] args)
@@ -97,10 +107,19 @@ namespace EVNONOR.Tests
             Assert.True(done(), "timed out");
         }
 
-        public static void Close(Form1 form)
+        /// <summary>Opens Form1, runs test on it and closes it again.</summary>
+        public static void With(Action<Form1> test, IWebProxy draws = null)
         {
-            Get<Timer>(form, "timer1").Enabled = false;
-            form.Dispose();
+            Form1 form = Open(draws);
+            try
+            {
+                test(form);
+            }
+            finally
+            {
+                Get<Timer>(form, "timer1").Enabled = false;
+                form.Dispose();
+            }
         }
 
         /// <summary>
@@ -134,6 +153,64 @@ namespace EVNONOR.Tests
                 t.Dispose();
             }
             return shown;
+        }
+
+        /// <summary>Runs action and answers the file dialog it opens with path.</summary>
+        public static void ChooseFile(FileDialog dialog, string path, Action action)
+        {
+            Timer t = new Timer();
+            t.Interval = 50;
+            t.Tick += delegate
+            {
+                Form shown = Get<Form>(dialog, "form");
+                if (shown != null && shown.Visible)
+                {
+                    t.Stop();
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                }
+            };
+            t.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                t.Dispose();
+            }
+        }
+
+        /// <summary>Clicks ball number n (from 1) on the 备选号码 panel, or on the 定胆号码 panel.</summary>
+        public static void Ball(Form1 form, int n, bool key = false)
+        {
+            PictureBox ball = Get<PictureBox[,]>(form, "picBox")[key ? 2 : 0, n - 1];
+            typeof(Control).GetMethod("OnClick", Any).Invoke(ball, new object[] { EventArgs.Empty });
+        }
+
+        public static void Balls(Form1 form, params int[] numbers)
+        {
+            foreach (int n in numbers)
+            {
+                Ball(form, n);
+            }
+        }
+
+        /// <summary>The tickets of the 计算结果 list, in its order.</summary>
+        public static List<string> Results(Form1 form)
+        {
+            List<string> list = new List<string>();
+            foreach (ListViewItem item in Get<ListView>(form, "vwResults").Items)
+            {
+                list.Add(item.SubItems[1].Text);
+            }
+            return list;
+        }
+
+        /// <summary>The numbers of a ticket such as "01,05,07,09,12,15,18".</summary>
+        public static int[] Numbers(string ticket)
+        {
+            return Array.ConvertAll(ticket.Split(','), int.Parse);
         }
 
         public static List<string> Items(ComboBox box)
