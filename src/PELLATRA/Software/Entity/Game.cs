@@ -116,7 +116,7 @@ namespace  PELLATRA.Software.Entity {
         /// <summary>
         /// Reached only through the implicit conversion from GameInfo.
         /// </summary>
-        private Game(int _id, int _domain, int _type, int _select, int _result, int _special) {
+        private Game(int _id, int _domain, int _type, int _select, int _result, int _special) : this() {
             this.Info.id = _id;
             this.Info.domain = _domain;
             this.Info.type = _type;
