@@ -51,14 +51,5 @@ namespace EVNONOR
             this.tmClose.Enabled = false;
             this.Close();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                this.tmClose.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }
