@@ -27,9 +27,12 @@ namespace System.Management
             }
             else if (className == "Win32_DiskDrive")
             {
-                foreach (string model in Lines("/sys/block", "device/model"))
+                foreach (string dir in Directories("/sys/block"))
                 {
-                    items.Add(new ManagementObject("Model", model));
+                    if (File.Exists(Path.Combine(dir, "device/model")))
+                    {
+                        items.Add(new ManagementObject("Model", Read(dir, "device/model")));
+                    }
                 }
             }
             else if (className == "Win32_NetworkAdapterConfiguration")
@@ -84,16 +87,6 @@ namespace System.Management
             string[] dirs = Directory.GetDirectories(root);
             Array.Sort(dirs, StringComparer.Ordinal);
             return dirs;
-        }
-
-        private static List<string> Lines(string root, string file)
-        {
-            List<string> lines = new List<string>();
-            foreach (string dir in Directories(root))
-            {
-                if (File.Exists(Path.Combine(dir, file))) lines.Add(Read(dir, file));
-            }
-            return lines;
         }
 
         private static string Read(string dir, string file)
