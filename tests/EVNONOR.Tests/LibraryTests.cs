@@ -76,6 +76,12 @@ namespace EVNONOR.Tests
             Assert.Equal("010", a.DivideBy3AsString);
             a.LongCode = "1_23_";
             Assert.Equal(new[] { 1, 2, 3 }, a.ThisCodeArray.Take(a.Count));
+
+            // Primes, composites, the span and the gap read the digit, not its slot (position × 10 + digit).
+            a = Draw(1179, "357");
+            Assert.Equal(new[] { "357", "111", "..." }, new[] { a.PrimeAsString, a.PrimeStyle, a.CompositeAsString });
+            Assert.Contains("[05-3]", a.SummeryTotal());
+            Assert.Equal(7, Draw(1179, "307").Distance);
         }
 
         [Fact]
@@ -165,6 +171,7 @@ namespace EVNONOR.Tests
             Assert.Equal(new[] { 1, 12, 0, 5, 0 }, Common.StringToArray("1,a12,,5").Take(5));
             Assert.Equal("1,2,", Common.ArrayToString(new[] { 1, 2 }));
             Assert.Equal("a&#124;b&#36;c", Common.NoSplit("a|b$c"));
+            Assert.Equal("a&#61;&#39;1&#39;&#59;ＥＸＥＣ", Common.KTrim("a='1';exec"));
 
             foreach (int[] draw in new[] { XRandom.RandLottery(7, 18), XRandom.RandLottery(18, 7) })
             {

@@ -544,7 +544,7 @@ namespace PELLATRA.Software.Entity {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
 					if (CodeFlags[i] == 4) {
-						if (CSingle.isPrime(i) == 1) {
+						if (CSingle.isPrime(i % DivLength) == 1) {
 							if (iType == 0) {
 								s += Common.I2(i % DivLength) + ",";
 							} else {
@@ -566,7 +566,7 @@ namespace PELLATRA.Software.Entity {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
 					if (CodeFlags[i] == 4) {
-						if (CSingle.isPrime(i) == 1) {
+						if (CSingle.isPrime(i % DivLength) == 1) {
 							s += "1";
 						} else {
 							s += "0";
@@ -592,7 +592,7 @@ namespace PELLATRA.Software.Entity {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
 					if (CodeFlags[i] == 4) {
-						if (CSingle.isCombine(i) == 1) {
+						if (CSingle.isCombine(i % DivLength) == 1) {
 							if (iType == 0) {
 								s += Common.I2(i % DivLength) + ",";
 							} else {
@@ -677,10 +677,10 @@ namespace PELLATRA.Software.Entity {
 		public int Distance {
 			get {
 				int r = 0;
-				int k = 0;
+				int k = -1;
 				for (int i = 0; i < 100; i++) {
 					if (CodeFlags[i] == 4) {
-						if (k > 0) {
+						if (k >= 0) {
 							int j = i % DivLength - k;
 							if (j > r) {
 								r = j;
@@ -708,7 +708,7 @@ namespace PELLATRA.Software.Entity {
 						if (ii >= 0) {
 							jj = Math.Abs(i % DivLength - ii);
 							if (offset < jj) {
-								r = Common.I2(i) + "-" + ii;
+								r = Common.I2(i % DivLength) + "-" + ii;
 								offset = jj;
 							}
 						}

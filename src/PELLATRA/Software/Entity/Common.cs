@@ -81,8 +81,8 @@ namespace PELLATRA.Software.Entity
             {
                 return "";
             }
-            string result = v.Replace("'", "&#39;");          /* 单引号 */
-            result = result.Replace(";", "&#59;");				/* 分隔号 */
+            string result = v.Replace(";", "&#59;");				/* 分隔号 */
+            result = result.Replace("'", "&#39;");          /* 单引号 */
             result = result.Replace("=", "&#61;");				/* 等号   */
             result = result.Replace("exec", "ＥＸＥＣ");		/* 转义 */
             return result;
