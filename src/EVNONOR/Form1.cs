@@ -2557,8 +2557,10 @@ namespace EVNONOR
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Ends the whole message loop, not just this form.
-            Application.Exit();
+            // Ends the whole message loop, not just this form. Mono's Exit raises FormClosing
+            // again with ApplicationExitCall, which must not call Exit once more.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
 
@@ -2757,11 +2759,13 @@ namespace EVNONOR
             }
 
             Button vwDel = new Button();
-            vwDel.Location = new System.Drawing.Point(left, 329 );
+            // Below the page's list, its first control, which Mono scales to its font.
+            vwDel.Location = new System.Drawing.Point(left, owner.Controls[0].Bottom);
             vwDel.Size = new System.Drawing.Size(48, 20);
             vwDel.Text = "删除";
             vwDel.Click += new System.EventHandler(vwDelete);
             owner.Controls.Add(vwDel);
+            FilterPageEnter(owner, action);
         }
         private void FilterOBPControls(int Index, object Parent, string Title, EventHandler action)
         {
@@ -2801,11 +2805,12 @@ namespace EVNONOR
             }
 
             Button vwDel = new Button();
-            vwDel.Location = new System.Drawing.Point(53, 329 );
+            vwDel.Location = new System.Drawing.Point(53, owner.Controls[0].Bottom);
             vwDel.Size = new System.Drawing.Size(48, 20);
             vwDel.Text = "删除";
             vwDel.Click += new System.EventHandler(vwDelete);
             owner.Controls.Add(vwDel);
+            FilterPageEnter(owner, action);
         }
 
         private void FilterPositionControls(int Index, object Parent, string Title, EventHandler action)
@@ -2853,11 +2858,30 @@ namespace EVNONOR
             }
 
             Button vwDel = new Button();
-            vwDel.Location = new System.Drawing.Point(10, 329 );
+            vwDel.Location = new System.Drawing.Point(10, owner.Controls[0].Bottom);
             vwDel.Size = new System.Drawing.Size(48, 20);
             vwDel.Text = "删除";
             vwDel.Click += new System.EventHandler(vwDelete);
             owner.Controls.Add(vwDel);
+            FilterPageEnter(owner, action);
+        }
+
+        /// <summary>
+        /// Mono raises a TabPage's Enter on every focus move between the controls inside it, and
+        /// each refill drops the list's selection. The page fills only as focus comes in from
+        /// outside, as Windows raises it.
+        /// </summary>
+        private void FilterPageEnter(TabPage owner, EventHandler action)
+        {
+            bool inside = false;
+            owner.Enter -= action;
+            owner.Enter += delegate(object sender, EventArgs e)
+            {
+                if (!inside)
+                    action(sender, e);
+                inside = true;
+            };
+            owner.Leave += delegate { inside = false; };
         }
 
         /// <summary>
@@ -3101,12 +3125,14 @@ namespace EVNONOR
             IComparer com = new CompareResult();
             listAll.Sort(com);
 
+            vwResults.BeginUpdate();
             for (int j = 0; j < listAll.Count; j++)
             {
                 string item = (string)listAll[j];
                 ListViewItem vi = vwResults.Items.Add((j + 1).ToString());
                 vi.SubItems.Add(item);
             }
+            vwResults.EndUpdate();
         }
         private void btBetting_Click(object sender, EventArgs e)
         {
@@ -3426,6 +3452,8 @@ namespace EVNONOR
 
             #region 生成代码并选出满足过滤算法的号码
             //生成代码并选出满足过滤算法的号码
+            // Mono's ListView lays itself out again on every add unless updates are held.
+            vwResults.BeginUpdate();
             if (rdRand.Checked && (mF + mK) < game[0].result)
             {
                 slabs[0] = slabs[0] + slabs1[0];
@@ -3566,6 +3594,7 @@ namespace EVNONOR
                     truecount++;
                 }
             }
+            vwResults.EndUpdate();
             #endregion
 
             #region 后处理排序和清除操作
@@ -3676,6 +3705,16 @@ namespace EVNONOR
 
             Analyst a = new Analyst();
             a.Info = game[0].info;
+            // 相似系数 and 交叉系数 measure each ticket against the latest draw.
+            if (openCodes.Count < 1)
+            {
+                vwOpens_Enter(this, null);
+            }
+            if (openCodes.Count > 0)
+            {
+                a.Code = Common.PureNumber(((string)openCodes[openCodes.Count - 1]).Split('/')[1]).Substring(0, this.game[0].result * 2);
+                a.Push();
+            }
             int removeCount = 0;
             int otherCount = 0;
             for (int i = 0; i < vwResults.Items.Count; i++)
@@ -3873,9 +3912,10 @@ namespace EVNONOR
             {
                 vwOpens_Enter(this, null);
             }
-            vwList.Items.Clear();
+            // Reading a typed bound commits it and runs this again, so read both before clearing.
             int minVal = (int)nuBox[Index, 0].Value;
             int maxVal = (int)nuBox[Index, 1].Value;
+            vwList.Items.Clear();
             // A low bound set above the high bound is treated as the same range reversed.
             if (minVal > maxVal)
             {
@@ -3913,10 +3953,9 @@ namespace EVNONOR
                 if (!chBox[Index, 18].Checked && (i % 10 == 9)) continue;
 
                 ListViewItem vi = vwList.Items.Add(i.ToString());
-                // The frequency and gap columns appear only while txtPassword holds text.
-                // SerialLoad and btCertify clear it when verification fails. The value i must stay
-                // below 500.
-                if (txtPassword.Text != "")
+                // The frequency and gap columns appear only after SerialLoad or btCertify has
+                // verified the code and disabled btCertify. The value i must stay below 500.
+                if (!btCertify.Enabled)
                 {
                     vi.SubItems.Add(statsCodes[Index * 2, i].ToString());
                     vi.SubItems.Add(statsCodes[Index * 2 + 1, i].ToString());
@@ -3972,7 +4011,7 @@ namespace EVNONOR
                     // The shown text "i:(result-i)" must equal the string btFilting builds from
                     // a.Odd + ":" + a.Even.
                     ListViewItem vi = vwFilterOdd.Items.Add(i.ToString() + ":" + (game[0].result - i).ToString());
-                    if (txtPassword.Text != "")
+                    if (!btCertify.Enabled)
                     {
                         vi.SubItems.Add(statsCodes[Index * 2, i].ToString());
                         vi.SubItems.Add(statsCodes[Index * 2 + 1, i].ToString());
@@ -3990,7 +4029,7 @@ namespace EVNONOR
                 if (chBox[Index, i].Checked)
                 {
                     ListViewItem vi = vwFilterBig.Items.Add(i.ToString() + ":" + (game[0].result - i).ToString());
-                    if (txtPassword.Text != "")
+                    if (!btCertify.Enabled)
                     {
                         vi.SubItems.Add(statsCodes[Index * 2, i].ToString());
                         vi.SubItems.Add(statsCodes[Index * 2 + 1, i].ToString());
@@ -4008,7 +4047,7 @@ namespace EVNONOR
                 if (chBox[Index, i].Checked)
                 {
                     ListViewItem vi = vwFilterPrime.Items.Add(i.ToString() + ":" + (game[0].result - i).ToString());
-                    if (txtPassword.Text != "")
+                    if (!btCertify.Enabled)
                     {
                         vi.SubItems.Add(statsCodes[Index * 2, i].ToString());
                         vi.SubItems.Add(statsCodes[Index * 2 + 1, i].ToString());
@@ -4113,7 +4152,7 @@ namespace EVNONOR
 
             filterRecure(strData, vw);
 
-            if (txtPassword.Text != "")
+            if (!btCertify.Enabled)
                 for (int i = 0; i < vw.Items.Count; i++)
                 {
                     string v = vw.Items[i].SubItems[0].Text;

@@ -32,6 +32,15 @@ namespace EVNONOR.Tests
                 Assert.Equal(new[] { "错误|软件验证码错误!\n请联系星河获得正式版本的软件验证码。" },
                     UI.Answer(DialogResult.OK, certify.PerformClick));
                 Assert.Equal("123", password.Text);
+                // Text that was not verified shows none of the paid columns.
+                foreach (string page in new[] { "tabPage2", "tabPage3", "tabPage5" })
+                {
+                    UI.Call(form, page + "_Enter", form, System.EventArgs.Empty);
+                }
+                foreach (string list in new[] { "vwFilterSum", "vwFilterOdd", "vwFilterGroupOdd" })
+                {
+                    Assert.Single(UI.Get<ListView>(form, list).Items[0].SubItems);
+                }
 
                 password.Text = new string('0', 32);
                 Assert.Equal(new[] { "错误|软件验证错误！" }, UI.Answer(DialogResult.OK, certify.PerformClick));

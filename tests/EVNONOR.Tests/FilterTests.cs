@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
+using PELLATRA.Software.Entity;
 using Xunit;
 
 namespace EVNONOR.Tests
@@ -8,13 +10,13 @@ namespace EVNONOR.Tests
     /// <summary>The 过滤条件 pages and 过滤>> over the result list.</summary>
     public class FilterTests
     {
-        private static void With(System.Action<Form1> test)
+        private static void With(System.Action<Form1> test, IWebProxy draws = null)
         {
             UI.With(form =>
             {
                 UI.Get<TabControl>(form, "tbFilters").SelectedTab = UI.Get<TabPage>(form, "tpFilter");
                 test(form);
-            });
+            }, draws);
         }
 
         private static void Select(Form1 form, int node)
@@ -86,6 +88,40 @@ namespace EVNONOR.Tests
         }
 
         [Fact]
+        public void DeleteTakesTheSelectionWhenFocusMovesToItsButton()
+        {
+            With(form =>
+            {
+                ListView list = UI.Get<ListView>(form, "vwFilterSum");
+                Button delete = UI.Get<TabPage>(form, "tabPage2").Controls.OfType<Button>().Single(b => b.Text == "删除");
+                Assert.True(delete.Top >= list.Bottom, "删除 lies under the list");
+                list.Focus();
+                list.Items[0].Selected = true;
+                list.Items[1].Selected = true;
+                delete.Focus();
+                delete.PerformClick();
+                Assert.Equal(Enumerable.Range(53, 29).Select(i => i.ToString()), Values(form, "vwFilterSum"));
+
+                // Focus coming in from outside the page fills it again.
+                UI.Get<TreeView>(form, "treeView1").Focus();
+                list.Focus();
+                Assert.Equal(Enumerable.Range(51, 31).Select(i => i.ToString()), Values(form, "vwFilterSum"));
+            });
+        }
+
+        [Fact]
+        public void ATypedBoundIsReadBeforeTheListIsRebuilt()
+        {
+            With(form =>
+            {
+                // Typed into the box's text, as a key press does, and not yet committed.
+                UI.Get<TextBox>(UI.Get<NumericUpDown[,]>(form, "nuBox")[0, 0], "txtView").Text = "75";
+                Box(form, 0, 0).Checked = false;   // 奇
+                Assert.Equal(new[] { "76", "78", "80" }, Values(form, "vwFilterSum"));
+            });
+        }
+
+        [Fact]
         public void RatioAndPatternPagesFollowTheirBoxes()
         {
             With(form =>
@@ -122,6 +158,30 @@ namespace EVNONOR.Tests
                 Assert.All(kept, t => Assert.InRange(UI.Numbers(t).Sum(), 30, 35));
                 Assert.Equal(kept.Count.ToString(), UI.Get<ListView>(form, "vwResults").Items[kept.Count - 1].Text);
             });
+        }
+
+        [Fact]
+        public void LikenessIsMeasuredAgainstTheLatestDraw()
+        {
+            With(form =>
+            {
+                List<string> tickets = Tickets(form);
+                NumericUpDown[,] limits = UI.Get<NumericUpDown[,]>(form, "nuBox");
+                // Tick 1 loads the draws and tick 6 fits the ranges to their statistics.
+                UI.WaitFor(() => UI.Get<int>(form, "TimerLoop") >= 6, 10);
+                limits[8, 0].Value = 21;
+                limits[8, 1].Value = 23;
+                UI.Get<TreeView>(form, "treeView1").Nodes[8].Checked = true;
+                Filter(form);
+
+                Analyst a = new Analyst();
+                a.Info = new Games(1177)[0].info;
+                a.Code = Common.PureNumber(UI.Get<ListView>(form, "vwOpens").Items[0].SubItems[1].Text);
+                a.Push();
+                List<string> kept = tickets.Where(t => { a.Code = Common.PureNumber(t); return a.Like >= 21 && a.Like <= 23; }).ToList();
+                Assert.NotEmpty(kept);
+                Assert.Equal(kept.OrderBy(t => t), UI.Results(form).OrderBy(t => t));
+            }, UI.DrawsServer);
         }
 
         [Fact]

@@ -37,5 +37,19 @@ namespace EVNONOR.Tests
                 Assert.Equal(13, pages.SelectedIndex);
             });
         }
+
+        [Fact]
+        public void ClosingTheWindowEndsTheProgramWithoutClosingItAgainAndAgain()
+        {
+            Form1 form = UI.Open();
+            UI.Get<Timer>(form, "timer1").Enabled = false;
+            int closings = 0;
+            // Closing comes just ahead of FormClosing: once for the close, once for Exit.
+            form.Closing += delegate { Assert.True(++closings <= 2, "closed again"); };
+            form.Close();
+            Application.DoEvents();
+            Assert.True(form.IsDisposed);
+            Assert.Empty(Application.OpenForms.Cast<Form>());
+        }
     }
 }
