@@ -2903,6 +2903,8 @@ namespace EVNONOR
             Bitmap Bmp = new Bitmap(srcImage.Width, srcImage.Height);
             Graphics Gh = System.Drawing.Graphics.FromImage(Bmp);
             Gh.DrawImage(srcImage, new Rectangle(0, 0, srcImage.Width, srcImage.Height), 0, 0, srcImage.Width, srcImage.Height, GraphicsUnit.Pixel, ImageAtt);
+            Gh.Dispose();
+            ImageAtt.Dispose();
             return Bmp;
         }
 
@@ -2960,6 +2962,8 @@ namespace EVNONOR
 
 			string[] tags = pb.Tag.ToString().Split('_');
 			int index = int.Parse(tags[0]);
+			// The replaced image is pb's own copy, so it is freed once the new one is shown.
+			Image old = pb.Image;
 			if (tags[1] == "30")
 			{
 				pb.Image = imageList3.Images[index];
@@ -2970,6 +2974,7 @@ namespace EVNONOR
 				pb.Image = OpacityImage(imageList3.Images[index]);
 				pb.Tag = tags[0] + "_30";
 			}
+			old.Dispose();
 
             string codeNormal = CodeOfNormal();
             string[] normals = codeNormal.Split('|');
@@ -3321,17 +3326,15 @@ namespace EVNONOR
             return true;
         }
         /// <summary>
-        /// C(n,m) as the product n-m+1..n divided by 2..m. Each division is exact because a product
-        /// of m consecutive integers is divisible by k! for every k ≤ m. Example: C(10,3) gives
-        /// 720, then 360, then 120. m = 0 gives 1.
+        /// C(n,m) step by step: after step i, Sn holds C(n-m+i, i), so each division is exact and
+        /// no step goes far past the result. Example: C(10,3) gives 8, then 36, then 120. m = 0
+        /// gives 1.
         /// </summary>
-        private int CodeCombineNumber(int n, int m)
+        private long CodeCombineNumber(int n, int m)
         {
-            int Sn = 1;
-            for (int i = n - m + 1; i <= n; i++)
-                Sn *= i;
-            for (int j = 2; j <= m; j++)
-                Sn /= j;
+            long Sn = 1;
+            for (int i = 1; i <= m; i++)
+                Sn = Sn * (n - m + i) / i;
             return Sn;
         }
         #endregion
@@ -3480,7 +3483,7 @@ namespace EVNONOR
                     }
                     if (CodeBasicFilting(makeCode))
                     {
-                        if (slabs[1].Length >= game[1].result)
+                        if (slabs[1].Length / 3 >= game[1].result)
                         {
                             makeCode = CodeFormat(makeCode);
                             if (game.iDomain > 1)
@@ -4590,8 +4593,10 @@ namespace EVNONOR
                         int index = int.Parse(tags[0]);
                         if (tags[1] == "100")
                         {
+                            Image old = pb.Image;
                             pb.Image = OpacityImage(imageList3.Images[index]);
                             pb.Tag = tags[0] + "_30";
+                            old.Dispose();
                         }
                     }
                 }

@@ -39,6 +39,7 @@ namespace EVNONOR
             string[] resultarray = code.Split('|');
             int items = resultarray[0].Split(',').Length;
 
+            this._CodeList.Length = 0;
             this._CodeBuffer[0] = codelength;
             this.RecureCombine(items, codelength);
             string result = this._CodeList.ToString();

@@ -170,6 +170,11 @@ namespace EVNONOR.Tests
                 Assert.Equal(new[] { "长时间计算提示|预计缩水结果数量将比较多，运行时间较长！\n继续执行吗？" },
                     Execute(form, DialogResult.No));
                 Assert.Empty(UI.Results(form));
+                // C(18,9) = 48620: its product of nine numbers is past the int range.
+                UI.Get<ComboBox>(form, "cbCodeStyle").SelectedIndex = 2;
+                Assert.Equal(new[] { "长时间计算提示|预计缩水结果数量将比较多，运行时间较长！\n继续执行吗？" },
+                    Execute(form, DialogResult.No));
+                Assert.Empty(UI.Results(form));
             });
         }
     }

@@ -159,7 +159,9 @@ namespace EVNONOR.Tests
             x.Code = "33310000000000";
             Assert.Equal(new[] { 3, 2, 10 }, new[] { x.ContinueOf("3"), x.CountOf("33"), x.ContinueOf("0") });
 
-            Assert.Equal("02,03,|01,03,|01,02,|", new XCompress().Execute(2, "01,02,03"));
+            XCompress compress = new XCompress();
+            compress.Execute(2, "01,02,03");
+            Assert.Equal("02,03,|01,03,|01,02,|", compress.Execute(2, "01,02,03"));
             Assert.Equal(36, new XCompress().Execute(7, "01,02,03,04,05,06,07,08,09").Split('|').Count(s => s != ""));
         }
 
