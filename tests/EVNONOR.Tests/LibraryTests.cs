@@ -22,6 +22,7 @@ namespace EVNONOR.Tests
             Assert.Equal(new[] { 61, 31, 5, 2, 3, 4, 4, 3, 3, 15 },
                 new[] { a.Sum, a.TailSum, a.Odd, a.Even, a.Big, a.Small, a.Prime, a.Composite, a.Distance, a.Offset });
             Assert.Equal(new[] { "1011110", "0011001", "1010110" }, new[] { a.OddStyle, a.BigStyle, a.PrimeStyle });
+            Assert.Equal(-0.644, a.Peakedness, 3);
 
             a.Push();
             a.Code = "01030607081415";
@@ -183,7 +184,8 @@ namespace EVNONOR.Tests
                 Assert.All(picked, n => Assert.InRange(n, 1, 18));
             }
             Assert.Matches("^([0-9]{2},){6}[0-9]{2}$", XRandom.RandLotteryString(7, 18));
-            Assert.Equal(new[] { 31824, 1, 0, 0 }, new[] { XRandom.Complex(18, 7), XRandom.Complex(7, 7), XRandom.Complex(6, 7), XRandom.Complex(51, 2) });
+            Assert.Equal(new long[] { 31824, 1, 0, 0, 126410606437752 },
+                new long[] { XRandom.Complex(18, 7), XRandom.Complex(7, 7), XRandom.Complex(6, 7), XRandom.Complex(51, 2), XRandom.Complex(50, 25) });
 
             Features f = new Features();
             f.Code = "01050918";

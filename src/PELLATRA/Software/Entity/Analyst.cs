@@ -186,8 +186,8 @@ namespace PELLATRA.Software.Entity {
 		public void Push() {
 			for (int i = 0; i < 100; i++) {
 				LastFlags[i] = CodeFlags[i];
-				LastCodeNumber++;
 			}
+			LastCodeNumber++;
 		}
 
 		/// <summary>
@@ -1191,7 +1191,7 @@ namespace PELLATRA.Software.Entity {
 				double r = this.SquareError;
 				if (r > 0 && n > 3) {
 					return (n * n * (n - 1) * this.CenterDistanceK4 / ((n - 1) * (n - 2) * (n - 3) * r * r * r * r))
-						- (3 * (n - 1) * (n - 1) / ((n - 2) * (n - 3)));
+						- (3.0 * (n - 1) * (n - 1) / ((n - 2) * (n - 3)));
 				}
 				return 0;
 			}

@@ -84,7 +84,7 @@ namespace PELLATRA.Software.Entity
             }
             return t;
         }
-        static public Int32 Complex(Int32 n, Int32 m)
+        static public Int64 Complex(Int32 n, Int32 m)
         {
             if (n < 1 || m < 1 || n > 50 || m > 50)
             {
@@ -98,17 +98,14 @@ namespace PELLATRA.Software.Entity
             {
                 return 1;
             }
-            Double iMax = 1;
-            // Multiplying before dividing gives C(n, m): C(5, 2) = 5*4 / 2 = 10.
-            for (Int32 i = (n - m + 1); i <= n; i++)
+            Int64 iMax = 1;
+            // After step i, iMax holds C(n - m + i, i), so each division is exact:
+            // C(5, 2) = 4 / 1 * 5 / 2 = 10.
+            for (Int32 i = 1; i <= m; i++)
             {
-                iMax = iMax * i;
+                iMax = iMax * (n - m + i) / i;
             }
-            for (Int32 i = 2; i <= m; i++)
-            {
-                iMax = iMax / i;
-            }
-            return (Int32)iMax;
+            return iMax;
         }
     }
 }
