@@ -142,8 +142,7 @@ namespace EVNONOR
                 {
                     sb.Append("*");
                 }
-                // 13 is MaxLength - 1, so no comma follows the 14th position.
-                if (i < 13) sb.Append(",");
+                if (i < MaxLength - 1) sb.Append(",");
             }
             return sb.ToString();
         }

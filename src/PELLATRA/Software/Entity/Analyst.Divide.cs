@@ -7,7 +7,7 @@ namespace PELLATRA.Software.Entity {
 		private string DivideAsString(int n) {
 			string r = "";
 			for (int i = 0; i < 100; i++) {
-				if (CodeFlags[i] == 4) {
+				if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 					r += ((i % DivLength) % n).ToString();
 				}
 			}

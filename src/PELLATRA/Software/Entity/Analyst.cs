@@ -44,7 +44,7 @@ namespace PELLATRA.Software.Entity {
 		}
 
 		/// <summary>
-		/// Decodes a draw into CodeFlags, where 4 marks a drawn slot. With iType 0 the string is
+		/// Decodes a draw into CodeFlags, where CD_NEW marks a drawn slot. With iType 0 the string is
 		/// read as two-digit numbers and the number itself is the slot, so "0512" marks slots 5 and
 		/// 12. Otherwise each character is one position's digit, stored at position*10+digit, so
 		/// "379" marks slots 3, 17 and 29.
@@ -62,13 +62,13 @@ namespace PELLATRA.Software.Entity {
 						// characters are ignored.
 						if (k >= iResult) break;
 						n = int.Parse(CodeString.Substring(k * 2, 2));
-						CodeFlags[n] = 4;
+						CodeFlags[n] = (int)CodeStyle.CD_NEW;
 					}
 				} else {
 					for (int k = 0; k < CodeString.Length; k++) {
 						if (k >= iResult) break;
 						n = int.Parse(CodeString.Substring(k, 1)) % 10;
-						CodeFlags[k * 10 + n] = 4;
+						CodeFlags[k * 10 + n] = (int)CodeStyle.CD_NEW;
 					}
 				}
 			}
@@ -90,7 +90,7 @@ namespace PELLATRA.Software.Entity {
 				if (iType == 0) {
 					for (int i = 0; i < CodeString.Length / 2; i++) {
 						n = int.Parse(CodeString.Substring(i * 2, 2));
-						CodeFlags[n] = 4;
+						CodeFlags[n] = (int)CodeStyle.CD_NEW;
 					}
 				} else {
 					int divIndex = 0;
@@ -99,7 +99,7 @@ namespace PELLATRA.Software.Entity {
 						if (v != string.Empty && v != "") {
 							for (int k = 0; k < v.Length; k++) {
 								n = int.Parse(v.Substring(k, 1)) % 10;
-								CodeFlags[divIndex * 10 + n] = 4;
+								CodeFlags[divIndex * 10 + n] = (int)CodeStyle.CD_NEW;
 								if (str.Length == 1) {
 									divIndex++;
 								}
@@ -121,7 +121,7 @@ namespace PELLATRA.Software.Entity {
 				int[] a = new int[100];
 				int aIndex = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4)
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
 						a[aIndex++] = i % DivLength;
 				}
 				return a;
@@ -133,7 +133,7 @@ namespace PELLATRA.Software.Entity {
 				int[] a = new int[100];
 				int aIndex = 0;
 				for (int i = 0; i < 100; i++) {
-					if (LastFlags[i] == 4)
+					if (LastFlags[i] == (int)CodeStyle.CD_NEW)
 						a[aIndex++] = i % DivLength;
 				}
 				return a;
@@ -171,7 +171,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int[] a = new int[10];
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4)
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
 						a[i % 10]++;
 				}
 				return a;
@@ -196,7 +196,7 @@ namespace PELLATRA.Software.Entity {
 		public int Left {
 			get {
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) return i % DivLength;
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) return i % DivLength;
 				}
 				return 0;
 			}
@@ -209,7 +209,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 99;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4 && i % DivLength < r) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW && i % DivLength < r) {
 						r = i % DivLength;
 					}
 				}
@@ -223,7 +223,7 @@ namespace PELLATRA.Software.Entity {
 		public int Right {
 			get {
 				for (int i = 99; i >= 0; i--) {
-					if (CodeFlags[i] == 4) return i % DivLength;
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) return i % DivLength;
 				}
 				return 0;
 			}
@@ -239,7 +239,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4 && i % DivLength > r) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW && i % DivLength > r) {
 						r = i % DivLength;
 					}
 				}
@@ -251,7 +251,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) r++;
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) r++;
 				}
 				return r;
 			}
@@ -261,7 +261,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) r += i % DivLength;
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) r += i % DivLength;
 				}
 				return r;
 			}
@@ -362,7 +362,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) r += CSingle.isBig(i);
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) r += CSingle.isBig(i);
 				}
 				return r;
 			}
@@ -372,7 +372,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CSingle.isBig(i) == 1) {
 							if (iType == 0) {
 								s += Common.I2(i) + ",";
@@ -394,7 +394,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CSingle.isBig(i) == 1) {
 							s += "1";
 						} else {
@@ -413,7 +413,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) r += CSingle.isSmall(i);
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) r += CSingle.isSmall(i);
 				}
 				return r;
 			}
@@ -423,7 +423,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CSingle.isSmall(i) == 1) {
 							if (iType == 0) {
 								s += Common.I2(i) + ",";
@@ -445,7 +445,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) r += CSingle.isOdd(i);
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) r += CSingle.isOdd(i);
 				}
 				return r;
 			}
@@ -460,7 +460,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CSingle.isOdd(i) == 1) {
 							if (iType == 0) {
 								s += Common.I2(i) + ",";
@@ -485,7 +485,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CSingle.isOdd(i) == 1) {
 							s += "1";
 						} else {
@@ -501,7 +501,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) r += CSingle.isEven(i);
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) r += CSingle.isEven(i);
 				}
 				return r;
 			}
@@ -511,7 +511,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CSingle.isEven(i) == 1) {
 							if (iType == 0) {
 								s += Common.I2(i) + ",";
@@ -533,7 +533,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) r += CSingle.isPrime(i % DivLength);
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) r += CSingle.isPrime(i % DivLength);
 				}
 				return r;
 			}
@@ -543,7 +543,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CSingle.isPrime(i % DivLength) == 1) {
 							if (iType == 0) {
 								s += Common.I2(i % DivLength) + ",";
@@ -565,7 +565,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CSingle.isPrime(i % DivLength) == 1) {
 							s += "1";
 						} else {
@@ -581,7 +581,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) r += CSingle.isCombine(i % DivLength);
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) r += CSingle.isCombine(i % DivLength);
 				}
 				return r;
 			}
@@ -591,7 +591,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CSingle.isCombine(i % DivLength) == 1) {
 							if (iType == 0) {
 								s += Common.I2(i % DivLength) + ",";
@@ -617,9 +617,9 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100 - 2; i++) {
-					if (CodeFlags[i] == 4 && CodeFlags[i + 1] == 4) {
-						if (CodeFlags[i + 2] == 4) {
-							if (i < 100 - 3 && CodeFlags[i + 3] == 4 && r < 3) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW && CodeFlags[i + 1] == (int)CodeStyle.CD_NEW) {
+						if (CodeFlags[i + 2] == (int)CodeStyle.CD_NEW) {
+							if (i < 100 - 3 && CodeFlags[i + 3] == (int)CodeStyle.CD_NEW && r < 3) {
 								r = 3;
 							}
 							if (r < 2) {
@@ -639,7 +639,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100 - 1; i++) {
-					if (CodeFlags[i] == 4 && CodeFlags[i + 1] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW && CodeFlags[i + 1] == (int)CodeStyle.CD_NEW) {
 						s += "{" + Common.I2(i) + "," + Common.I2(i + 1) + "},";
 					}
 				}
@@ -651,7 +651,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100 - 2; i++) {
-					if (CodeFlags[i] == 4 && CodeFlags[i + 1] == 4 && CodeFlags[i + 2] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW && CodeFlags[i + 1] == (int)CodeStyle.CD_NEW && CodeFlags[i + 2] == (int)CodeStyle.CD_NEW) {
 						s += "{" + Common.I2(i) + "," + Common.I2(i + 1) + "," + Common.I2(i + 2) + "},";
 					}
 				}
@@ -663,7 +663,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100 - 3; i++) {
-					if (CodeFlags[i] == 4 && CodeFlags[i + 1] == 4 && CodeFlags[i + 2] == 4 && CodeFlags[i + 3] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW && CodeFlags[i + 1] == (int)CodeStyle.CD_NEW && CodeFlags[i + 2] == (int)CodeStyle.CD_NEW && CodeFlags[i + 3] == (int)CodeStyle.CD_NEW) {
 						s += "{" + Common.I2(i) + "," + Common.I2(i + 1) + "," + Common.I2(i + 2) + "," + Common.I2(i + 3) + "},";
 					}
 				}
@@ -679,7 +679,7 @@ namespace PELLATRA.Software.Entity {
 				int r = 0;
 				int k = -1;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (k >= 0) {
 							int j = i % DivLength - k;
 							if (j > r) {
@@ -704,7 +704,7 @@ namespace PELLATRA.Software.Entity {
 				int jj = 0;
 				int offset = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (ii >= 0) {
 							jj = Math.Abs(i % DivLength - ii);
 							if (offset < jj) {
@@ -729,7 +729,7 @@ namespace PELLATRA.Software.Entity {
 				int M = 0;
 				int n;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						n = i % 10;
 						if (n < m) {
 							m = n;
@@ -747,7 +747,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) r += i % 10;
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) r += i % 10;
 				}
 				return r;
 			}
@@ -758,7 +758,7 @@ namespace PELLATRA.Software.Entity {
 				string r = "";
 				int n;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						n = i % 10;
 						r += n.ToString();
 					}
@@ -775,7 +775,7 @@ namespace PELLATRA.Software.Entity {
 					a[r] = 0;
 				}
 				for (r = 0; r < 100; r++) {
-					if (CodeFlags[r] == 4) {
+					if (CodeFlags[r] == (int)CodeStyle.CD_NEW) {
 						a[(r % DivLength) % 3]++;
 					}
 				}
@@ -805,7 +805,7 @@ namespace PELLATRA.Software.Entity {
 				a[r] = 0;
 			}
 			for (r = 0; r < 100; r++) {
-				if (CodeFlags[r] == 4) {
+				if (CodeFlags[r] == (int)CodeStyle.CD_NEW) {
 					a[(r % DivLength) % n]++;
 				}
 			}
@@ -845,7 +845,7 @@ namespace PELLATRA.Software.Entity {
 					a[r] = 0;
 				}
 				for (r = 0; r < 100; r++) {
-					if (CodeFlags[r] == 4) {
+					if (CodeFlags[r] == (int)CodeStyle.CD_NEW) {
 						a[(r % DivLength) % 4]++;
 					}
 				}
@@ -861,7 +861,7 @@ namespace PELLATRA.Software.Entity {
 					a[r] = 0;
 				}
 				for (r = 0; r < 100; r++) {
-					if (CodeFlags[r] == 4) {
+					if (CodeFlags[r] == (int)CodeStyle.CD_NEW) {
 						a[(r % DivLength) % 5]++;
 					}
 				}
@@ -901,7 +901,7 @@ namespace PELLATRA.Software.Entity {
 			int i, j;
 			for (i = 0; i < div_count; i++) {
 				for (j = 1; j <= div_length; j++) {
-					if (CodeFlags[i * div_length + j] == 4) {
+					if (CodeFlags[i * div_length + j] == (int)CodeStyle.CD_NEW) {
 						div[i]++;
 					}
 				}
@@ -923,7 +923,7 @@ namespace PELLATRA.Software.Entity {
 				}
 				for (i = 0; i < 100; i++) {
 					for (j = i + 1; j < 100; j++) {
-						if (CodeFlags[i] == 4 && CodeFlags[j] == 4) {
+						if (CodeFlags[i] == (int)CodeStyle.CD_NEW && CodeFlags[j] == (int)CodeStyle.CD_NEW) {
 							if (iType == 0) {
 								F[Math.Abs(j - i)] = 1;
 							} else {
@@ -945,13 +945,14 @@ namespace PELLATRA.Software.Entity {
 		}
 
 		/// <summary>
-		/// A number repeats only if its slot is marked 4 in both the current and the previous draw.
+		/// A number repeats only if its slot is marked CD_NEW in both the current and the previous
+		/// draw.
 		/// </summary>
 		public int Duplicate {
 			get {
 				int r = 0;
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4 && CodeFlags[i] == LastFlags[i]) r++;
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW && CodeFlags[i] == LastFlags[i]) r++;
 				}
 				return r;
 			}
@@ -965,7 +966,7 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 0; i < 100; i++) {
-					if (CodeFlags[i] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
 						if (CodeFlags[i] == LastFlags[i]) {
 							if (iType == 0) {
 								s += Common.I2(i) + ",";
@@ -1067,8 +1068,8 @@ namespace PELLATRA.Software.Entity {
 			get {
 				int r = 0;
 				for (int i = 1; i < 100 - 1; i++) {
-					if (CodeFlags[i] == 4) {
-						if (LastFlags[i - 1] == 4 || LastFlags[i] == 4 || LastFlags[i + 1] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
+						if (LastFlags[i - 1] == (int)CodeStyle.CD_NEW || LastFlags[i] == (int)CodeStyle.CD_NEW || LastFlags[i + 1] == (int)CodeStyle.CD_NEW) {
 							r++;
 						}
 					}
@@ -1081,8 +1082,8 @@ namespace PELLATRA.Software.Entity {
 			get {
 				string s = "";
 				for (int i = 1; i < 100 - 1; i++) {
-					if (CodeFlags[i] == 4) {
-						if (LastFlags[i - 1] == 4 || LastFlags[i] == 4 || LastFlags[i + 1] == 4) {
+					if (CodeFlags[i] == (int)CodeStyle.CD_NEW) {
+						if (LastFlags[i - 1] == (int)CodeStyle.CD_NEW || LastFlags[i] == (int)CodeStyle.CD_NEW || LastFlags[i + 1] == (int)CodeStyle.CD_NEW) {
 							if (iType == 0) {
 								s += Common.I2(i) + ",";
 							}

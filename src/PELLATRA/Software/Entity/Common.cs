@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 namespace PELLATRA.Software.Entity
 {
     /// <summary>
-    /// Values 0 to 5. Features uses 4, the value of CD_NEW, as its mark.
+    /// Values 0 to 5. Features and Analyst mark a drawn number with CD_NEW.
     /// </summary>
     public enum CodeStyle : int                  // code style
     {

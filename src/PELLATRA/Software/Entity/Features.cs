@@ -18,9 +18,9 @@ namespace PELLATRA.Software.Entity
         public string Code
         {
             get { return CodeString; }
-            // "010518" flags 1, 5 and 18, and an odd trailing character is ignored. 4 is the same
-            // value as CodeStyle.CD_NEW. Nothing here clears CodeFlags, so assigning Code again
-            // keeps the earlier marks. A non-digit pair throws.
+            // "010518" flags 1, 5 and 18, and an odd trailing character is ignored. Nothing here
+            // clears CodeFlags, so assigning Code again keeps the earlier marks. A non-digit pair
+            // throws.
             set
             {
                 int k = 0;
@@ -28,7 +28,7 @@ namespace PELLATRA.Software.Entity
                 for (int i = 0; i < CodeString.Length / 2; i++)
                 {
                     k = int.Parse(CodeString.Substring(i * 2, 2));
-                    CodeFlags[k] = 4;
+                    CodeFlags[k] = (int)CodeStyle.CD_NEW;
                 }
             }
         }
@@ -43,7 +43,7 @@ namespace PELLATRA.Software.Entity
             {
                 for (int i = 0; i < 100; i++)
                 {
-                    if (CodeFlags[i] == 4)
+                    if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
                     {
                         return i % DivLength;
                     }
@@ -61,7 +61,7 @@ namespace PELLATRA.Software.Entity
             {
                 for (int i = 100 - 1; i >= 0; i--)
                 {
-                    if (CodeFlags[i] == 4)
+                    if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
                     {
                         return i % DivLength;
                     }
@@ -77,7 +77,7 @@ namespace PELLATRA.Software.Entity
                 int count = 0;
                 for (int i = 0; i < 100; i++)
                 {
-                    if (CodeFlags[i] == 4)
+                    if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
                     {
                         count += CSingle.isBig(i);
                     }
@@ -93,7 +93,7 @@ namespace PELLATRA.Software.Entity
                 int count = 0;
                 for (int i = 0; i < 100; i++)
                 {
-                    if (CodeFlags[i] == 4)
+                    if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
                     {
                         count += CSingle.isSmall(i);
                     }
@@ -109,7 +109,7 @@ namespace PELLATRA.Software.Entity
                 int count = 0;
                 for (int i = 0; i < 100; i++)
                 {
-                    if (CodeFlags[i] == 4)
+                    if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
                     {
                         count += CSingle.isOdd(i);
                     }
@@ -126,7 +126,7 @@ namespace PELLATRA.Software.Entity
                 int count = 0;
                 for (int i = 0; i < 100; i++)
                 {
-                    if (CodeFlags[i] == 4)
+                    if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
                     {
                         count += CSingle.isEven(i);
                     }
@@ -142,7 +142,7 @@ namespace PELLATRA.Software.Entity
                 int count = 0;
                 for (int i = 0; i < 100; i++)
                 {
-                    if (CodeFlags[i] == 4)
+                    if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
                     {
                         count += CSingle.isPrime(i % DivLength);
                     }
@@ -158,7 +158,7 @@ namespace PELLATRA.Software.Entity
                 int count = 0;
                 for (int i = 0; i < 100; i++)
                 {
-                    if (CodeFlags[i] == 4)
+                    if (CodeFlags[i] == (int)CodeStyle.CD_NEW)
                     {
                         count += CSingle.isCombine(i % DivLength);
                     }

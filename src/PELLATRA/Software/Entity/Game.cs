@@ -110,7 +110,7 @@ namespace  PELLATRA.Software.Entity {
         }
 
         public Game() {
-            this.Info = new GameInfo(0x48f, 0, 0, 0x21, 6, 0);
+            this.Info = new GameInfo(1167, 0, 0, 33, 6, 0);
         }
 
         /// <summary>
