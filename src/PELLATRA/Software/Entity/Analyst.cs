@@ -1115,7 +1115,7 @@ namespace PELLATRA.Software.Entity {
 				double dif = 0;
 				double e = this.Average;
 				for (int i = 0; i < this.Count; i++) {
-					dif += ((double)a[i] - e) * ((double)a[i] - e);
+					dif += (a[i] - e) * (a[i] - e);
 				}
 				if (dif > 0.01)
 					return Math.Sqrt(dif / this.Count);
@@ -1141,7 +1141,7 @@ namespace PELLATRA.Software.Entity {
 				int[] a = this.ThisCodeArray;
 				double s = 0;
 				for (int i = 0; i < this.Count; i++) {
-					s += (double)a[i] * (double)a[i] * (double)a[i];
+					s += (double)a[i] * a[i] * a[i];
 				}
 				return s / this.Count;
 			}
@@ -1153,7 +1153,7 @@ namespace PELLATRA.Software.Entity {
 				double s = 0;
 				double e = this.Average;
 				for (int i = 0; i < this.Count; i++) {
-					s += ((double)a[i] - e) * ((double)a[i] - e) * ((double)a[i] - e);
+					s += (a[i] - e) * (a[i] - e) * (a[i] - e);
 				}
 				return s / this.Count;
 			}
@@ -1166,7 +1166,7 @@ namespace PELLATRA.Software.Entity {
 				double e = this.Average;
 				int n = this.Count;
 				for (int i = 0; i < n; i++) {
-					s += ((double)a[i] - e) * ((double)a[i] - e) * ((double)a[i] - e) * ((double)a[i] - e);
+					s += (a[i] - e) * (a[i] - e) * (a[i] - e) * (a[i] - e);
 				}
 				return s / n;
 			}
@@ -1217,7 +1217,7 @@ namespace PELLATRA.Software.Entity {
 		/// 0.3989*100*8/162, about 1.97.
 		/// </summary>
 		public string SumTheory(int sum, int total) {
-			double range = (double)(SumMax - SumMin);
+			double range = SumMax - SumMin;
 			double numerator = (sum - SumMiddle) * 8 / range;
 			double result = Sigma(numerator) * total * 8 / range;
 			return string.Format("{0:F2}", result);
@@ -1228,7 +1228,7 @@ namespace PELLATRA.Software.Entity {
 		/// range is 51 and the middle is 25.5.
 		/// </summary>
 		public string TailSumTheory(int sum, int total) {
-			double range = (double)(9 * iResult - iResult * 0.5);
+			double range = 9 * iResult - iResult * 0.5;
 			double mid = range * 0.5;
 			double numerator = (sum - mid) * 8 / range;
 			double result = Sigma(numerator) * total * 8 / range;
@@ -1241,7 +1241,7 @@ namespace PELLATRA.Software.Entity {
 		/// </summary>
 		public string Theory(int ileft, int iright, int imiddle, int value, int total) {
 			double range = (iright - imiddle) > (imiddle - ileft) ? (iright - imiddle) * 2 : (imiddle - ileft) * 2;
-			double mid = (double)imiddle;
+			double mid = imiddle;
 			double numerator = (value - mid) * 8 / range;
 			double result = Sigma(numerator) * total * 8 / range;
 			return string.Format("{0:F2}", result);

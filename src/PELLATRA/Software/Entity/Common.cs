@@ -117,8 +117,7 @@ namespace PELLATRA.Software.Entity
         public static string ToHex(string inputData)
         {
             // Non-ASCII characters come out as %uXXXX escapes.
-            string result = HttpUtility.UrlEncodeUnicode(inputData);
-            return result;
+            return HttpUtility.UrlEncodeUnicode(inputData);
         }
 
         public static string ShortTime(DateTime d)
