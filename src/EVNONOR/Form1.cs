@@ -2544,8 +2544,7 @@ namespace EVNONOR
             int width = this.panel13.Width;
 
             // Centres pnMain. pnSpace below it extends the scrolled area of panel13.
-            int right = (width - pnMain.Width) / 2;
-            this.pnMain.Left = right;
+            this.pnMain.Left = (width - pnMain.Width) / 2;
 
             pnSpace.Left = pnMain.Left;
             pnSpace.Height = 20;
@@ -3543,10 +3542,9 @@ namespace EVNONOR
                     progressBar1.Value = i;
                     string item = strs[i];
                     if (item.Trim() == "") continue;
-                    string newStr = "";
                     // The keys are merged into each combination, and CodeFormat sorts and
                     // deduplicates, so every ticket is in ascending order.
-                    newStr = CodeFormat(item + "," + CodeUntail(slabs1[0]));
+                    string newStr = CodeFormat(item + "," + CodeUntail(slabs1[0]));
                     if (rdMatrix2.Checked || rdRand.Checked)
                     {
                         if (!CodeBasicFilting(newStr))
@@ -3630,9 +3628,9 @@ namespace EVNONOR
         }
         private void btFilting_Click(object sender, EventArgs e)
         {
-            string filter_Sun = "";
+            string filter_Sum = "";
             if (treeView1.Nodes[0].Checked)
-                filter_Sun = filterValues(vwFilterSum);
+                filter_Sum = filterValues(vwFilterSum);
 
             string filter_Tailsum = "";
             if (treeView1.Nodes[1].Checked)
@@ -3694,7 +3692,7 @@ namespace EVNONOR
             filter_GPrime = filter_GPrime.Replace("合", "0");
 
             // A checked node whose list is empty yields "", which counts as unchecked.
-            if ((filter_Sun == "") && (filter_Tailsum == "") && (filter_Odd == "") && (filter_Big == "")
+            if ((filter_Sum == "") && (filter_Tailsum == "") && (filter_Odd == "") && (filter_Big == "")
                 && (filter_Prime == "") && (filter_AC == "") && (filter_Distance == "")
                 && (filter_Offset == "") && (filter_Like == "") && (filter_Cross == "") && (filter_GOdd == "")
                 && (filter_GBig == "") && (filter_GPrime == ""))
@@ -3733,7 +3731,7 @@ namespace EVNONOR
                     continue;
                 }
                 a.Code = Common.PureNumber(parts[0]);
-                if (filter_Sun != "" && !filter_Sun.Contains("(" + a.Sum + ")"))
+                if (filter_Sum != "" && !filter_Sum.Contains("(" + a.Sum + ")"))
                 {
                     // Rejected rows are blanked, not removed, so i keeps addressing the same rows
                     // during the loop. The else-if chain counts each row once, against the first
